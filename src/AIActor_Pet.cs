@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class AIActor_Pet : AIActor
+{
+    public Pet Pet;
+}

@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public class Pet
+{
+    public Transform mAvatar;
+}
