@@ -12,10 +12,9 @@ foreach (var distance in args)
     Debug.Log(evaluator.OnGetDesirability(actor, false, null));
 }
 
-var effectObject = new GameObject();
-var particles = effectObject.AddComponent<ParticleSystem>();
-effectObject.AddComponent<ParticlePrewarmer>()._ParticleSystem = particles;
-effectObject.SendMessage("OnBecameVisible");
+var particles = actorObject.AddComponent<ParticleSystem>();
+actorObject.AddComponent<ParticlePrewarmer>()._ParticleSystem = particles;
+actorObject.SendMessage("OnBecameVisible");
 Debug.Log(particles.isPlaying);
-effectObject.SendMessage("OnBecameInvisible");
+actorObject.SendMessage("OnBecameInvisible");
 Debug.Log(particles.isPlaying);

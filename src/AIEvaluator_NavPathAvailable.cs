@@ -26,8 +26,9 @@ public class AIEvaluator_NavPathAvailable : AIEvaluator {
             // Speed is zeroed, so this call only plans a path; movement comes from elsewhere.
             Agent.speed = 0f;
             // The cast throws unless the actor is an AIActor_Pet.
-            Agent.destination = ((AIActor_Pet)Actor).Pet.mAvatar.position;
-            if (Agent.hasPath && Agent.remainingDistance > Agent.stoppingDistance)
+            NavMeshPath Path = new();
+            if (Agent.CalculatePath(((AIActor_Pet)Actor).Pet.mAvatar.position, Path) && Agent.SetPath(Path)
+                && Agent.remainingDistance > Agent.stoppingDistance)
             {
                 return _Priority;
             }

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine: only what this project calls.
+// Stand-in for the Unity engine.
 using System.Linq;
 using System.Numerics;
 using System.Reflection;
@@ -26,17 +26,19 @@ public class GameObject
     }
 
     public void SendMessage(string name) => mComponents.ForEach(component =>
-        component.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic)?.Invoke(component, null));
+        component.GetType().GetMethod(name, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(component, null));
 }
 
 public class Transform { public Vector3 position; }
 
+public class NavMeshPath { internal float mLength; }
+
 public class NavMeshAgent : Component
 {
-    public float acceleration, angularSpeed, stoppingDistance, speed;
-    public bool autoTraverseOffMeshLink, hasPath;
-    public Vector3 destination { get; set { field = value; hasPath = true; } }
-    public float remainingDistance => Vector3.Distance(gameObject.transform.position, destination);
+    public float acceleration, angularSpeed, stoppingDistance, speed, remainingDistance;
+    public bool autoTraverseOffMeshLink;
+    public bool CalculatePath(Vector3 target, NavMeshPath path) { path.mLength = Vector3.Distance(gameObject.transform.position, target); return true; }
+    public bool SetPath(NavMeshPath path) { remainingDistance = path.mLength; return true; }
 }
 
 public class ParticleSystem : Component

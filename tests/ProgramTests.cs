@@ -4,7 +4,7 @@ public class ProgramTests
 {
     private static string Run(params string[] args)
     {
-        var output = new System.IO.StringWriter { NewLine = "\n" };
+        var output = new System.IO.StringWriter();
         System.Console.SetOut(output);
         typeof(AIActor).Assembly.EntryPoint.Invoke(null, [args]);
         return output.ToString();
