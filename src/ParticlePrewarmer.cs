@@ -4,8 +4,6 @@ public class ParticlePrewarmer : MonoBehaviour
 {
     public ParticleSystem _ParticleSystem;
 
-    public ParticlePrewarmer() { }
-
     /// <summary>
     /// Needs a Renderer on this object; any camera, Scene view included, counts.
     /// </summary>
